@@ -285,7 +285,9 @@ namespace RybFermaAdmins
             // 
             this.registersBindingSource.DataMember = "Registers";
             this.registersBindingSource.DataSource = this.dSDb;
-            this.registersBindingSource.Sort = "slaveId, Register";
+            // Mono: без сортировки, его DataGridView падает, когда правка переставляет строки
+            if (System.Type.GetType("Mono.Runtime") == null)
+                this.registersBindingSource.Sort = "slaveId, Register";
             this.registersBindingSource.CurrentChanged += new System.EventHandler(this.registersBindingSource_CurrentChanged);
             // 
             // dSDb
@@ -481,8 +483,9 @@ namespace RybFermaAdmins
             // 
             // registerBitsRegistersBindingSource
             // 
-            this.registerBitsRegistersBindingSource.DataMember = "RegisterBits_Registers";
+            // Mono: DataMember после DataSource, иначе он сбрасывается, пока у источника нет списка
             this.registerBitsRegistersBindingSource.DataSource = this.registersBindingSource;
+            this.registerBitsRegistersBindingSource.DataMember = "RegisterBits_Registers";
             // 
             // toolStripSetRegisterBits
             // 

@@ -27,6 +27,14 @@ namespace RybFermaAdmins
         public FormMain()
         {
             InitializeComponent();
+            // Mono: DataGridView находит столбцы данных только при связывании, а список битов меняется с регистром
+            if (Type.GetType("Mono.Runtime") != null)
+                registerBitsRegistersBindingSource.ListChanged += (s, e) =>
+                {
+                    if (e.ListChangedType != System.ComponentModel.ListChangedType.Reset) return;
+                    dataGridViewSetRegisterBits.DataSource = null;
+                    dataGridViewSetRegisterBits.DataSource = registerBitsRegistersBindingSource;
+                };
             bAdmins = FormsLoginAdmins();
             RefreshAdmins();
         }
@@ -53,6 +61,12 @@ namespace RybFermaAdmins
             dataGridViewSetRegisterBits.ReadOnly = !bAdmins;
             toolStripSetRegisterBits.Visible = bAdmins;
             tbSaved1.Visible = bAdmins;
+            tbIns1.Visible = bAdmins;
+            tbDel1.Visible = bAdmins;
+            tbSeparator12.Visible = bAdmins;
+            tbIns2.Visible = bAdmins;
+            tbDel2.Visible = bAdmins;
+            tbSeparator22.Visible = bAdmins;
             splitContainer2.Panel2.Enabled = bAdmins;
             dataGridViewSetDevice.ReadOnly = !bAdmins;
             dataGridViewSetProcess.ReadOnly = !bAdmins;
@@ -67,6 +81,7 @@ namespace RybFermaAdmins
         private void FormListEditRegisters_Load(object sender, EventArgs e)
         {
             if (!Directory.Exists(AppDir + @"\Data")) Directory.CreateDirectory(AppDir + @"\Data");
+            if (!Directory.Exists(AppDir + @"\DataReport")) Directory.CreateDirectory(AppDir + @"\DataReport");
             LoadTypeData();
             LoadTypeWriteRead();
             dbRefresh0();
@@ -259,6 +274,8 @@ namespace RybFermaAdmins
 
         private void tdSaved0()
         {
+            registersBindingSource.EndEdit();
+            registerBitsRegistersBindingSource.EndEdit();
             dSDb.Registers.WriteXml(AppDir + @"\Data\Registers.modbus.xml");
             dSDb.RegisterBits.WriteXml(AppDir + @"\Data\RegisterBits.modbus.xml");
             EditButton0 = false;
@@ -284,7 +301,11 @@ namespace RybFermaAdmins
             File.WriteAllText(Fl, dataObj.GetText(TextDataFormat.CommaSeparatedValue));
             if (File.Exists(Fl))
             {
-                Process.Start(Fl);
+                // Mono: Process.Start(файл) не находит обработчик, файл передается xdg-open
+                if (Type.GetType("Mono.Runtime") != null)
+                    Process.Start("xdg-open", "'" + Fl + "'");
+                else
+                    Process.Start(Fl);
             }
         }
 
@@ -452,6 +473,7 @@ namespace RybFermaAdmins
 
         private void tdSaved1()
         {
+            workDeviceBindingSource.EndEdit();
             dSDb.WorkDevice.WriteXml(AppDir + @"\Data\WorkDevice.xml");
             EditButton1 = false;
             RefreshButton1();
@@ -629,6 +651,7 @@ namespace RybFermaAdmins
 
         private void tdSaved2()
         {
+            workProcessBindingSource.EndEdit();
             dSDb.WorkProcess.WriteXml(AppDir + @"\Data\WorkProcess.xml");
             EditButton2 = false;
             RefreshButton2();

@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RybFermaAdmins.Tests
+{
+    // Drives the program's forms as a user would: opens FormMain through its login dialog, answers
+    // message boxes, presses toolbar buttons and finds controls by the names the designer gave them.
+    static class Ui
+    {
+        // Where FormMain keeps a file of Data\ (Application.StartupPath is the runner's folder).
+        public static string DataFile(string name)
+        {
+            return Application.StartupPath + @"\Data\" + name;
+        }
+
+        public static void ClearData(params string[] more)
+        {
+            foreach (string name in new[] { "Registers.modbus.xml", "RegisterBits.modbus.xml", "WorkDevice.xml", "WorkProcess.xml" }.Concat(more))
+                File.Delete(DataFile(name));
+        }
+
+        // Runs a test body on its own STA thread, as a WinForms program runs.
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception e) { error = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.ToString());
+        }
+
+        // Once a form of type T is shown, does what is asked with it (checked from the message loop).
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        // Presses the button with this text on the newest dialog that has one (message box or login).
+        public static void Answer(string buttonText, string password = null)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                {
+                    Button button = All(form).OfType<Button>().FirstOrDefault(b => b.Text == buttonText);
+                    if (button == null || !form.Visible) continue;
+                    timer.Stop();
+                    if (password != null) Find<TextBox>(form, "textBoxPassword").Text = password;
+                    button.PerformClick();
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        public static FormMain OpenMain(bool admin)
+        {
+            if (admin) Answer("OK", "admin"); else Answer("Отмена");
+            FormMain main = new FormMain();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static ToolStripItem Button(Control parent, string name)
+        {
+            return All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == name);
+        }
+
+        public static void Click(Control parent, string name)
+        {
+            Button(parent, name).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static void Tab(FormMain main, int index)
+        {
+            Find<TabControl>(main, "tabControl1").SelectedIndex = index;
+            Application.DoEvents();
+        }
+
+        // Enters a settings panel, lets the test change it, then moves the focus out as a click elsewhere does.
+        public static void Edit(Control panel, Control elsewhere, Action change)
+        {
+            panel.Focus();
+            Application.DoEvents();
+            change();
+            elsewhere.Focus();
+            Application.DoEvents();
+        }
+
+        public static void Set(DataGridView grid, int row, string column, object value)
+        {
+            grid.Rows[row].Cells[column].Value = value;
+            Application.DoEvents();
+        }
+
+        public static string Read(string path)
+        {
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+    }
+}
