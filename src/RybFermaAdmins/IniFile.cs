@@ -23,10 +23,7 @@ namespace RybFermaAdmins
             int end;
             int i = FindKey(lines, Section, Key, out end);
             if (i < 0) return "";
-            string value = lines[i].Substring(lines[i].IndexOf('=') + 1).Trim();
-            if (value.Length > 1 && value[0] == '"' && value[value.Length - 1] == '"')
-                value = value.Substring(1, value.Length - 2);
-            return value;
+            return lines[i].Substring(lines[i].IndexOf('=') + 1).Trim();
         }
 
         public void Write(string Section, string Key, string Value)

@@ -115,10 +115,18 @@ namespace RybFermaAdmins.Tests
             Application.DoEvents();
         }
 
+        // Selects a cell, as a click does, and puts a value in it.
         public static void Set(DataGridView grid, int row, string column, object value)
         {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.Rows[row].Cells[column].Value = value;
             Application.DoEvents();
+        }
+
+        // The grid row of the record that a toolbar "add" has just made.
+        public static int NewRow(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Last(r => r.DataBoundItem is System.Data.DataRowView && ((System.Data.DataRowView)r.DataBoundItem).IsNew).Index;
         }
 
         public static string Read(string path)
