@@ -255,8 +255,8 @@ namespace RybFermaAdmins
             this.Data_IDWrite.SelectedValue = this.data.IDWrite;
             this.Data_IDPotok.SelectedValue = this.data.IDDSost;
             this.Data_IDError.SelectedValue = this.data.IDError;
-            this.data_valueOn.Text = this.data.ValueOn.ToString();
-            this.data_valueOff.Text = this.data.ValueOff.ToString();
+            this.data_valueOn.Value = this.data.ValueOn;
+            this.data_valueOff.Value = this.data.ValueOff;
             this.Data_IDReadBits.SelectedValue = this.data.Bit;
             this.Data_IDWriteBits.SelectedValue = this.data.BitWrite;
             this.Data_IDPotokBits.SelectedValue = this.data.BitDSost;
@@ -302,11 +302,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)this.Data_IDRead.SelectedItem).ListBits.Count > 1)
                 {
                     this.Data_IDReadBits.Enabled = true;
+                    ushort bit = this.data.Bit;
                     this.Data_IDReadBits.DataSource = ((ListRegisters)this.Data_IDRead.SelectedItem).ListBits;
                     this.Data_IDReadBits.ValueMember = "id";
                     this.Data_IDReadBits.DisplayMember = "NameFull";
                     this.Data_IDReadBits.BindingContext = new BindingContext();
-                    this.Data_IDReadBits.SelectedValue = this.data.Bit;
+                    this.Data_IDReadBits.SelectedValue = bit;
                 }
             }
         }
@@ -322,11 +323,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)this.Data_IDWrite.SelectedItem).ListBits.Count > 1)
                 {
                     this.Data_IDWriteBits.Enabled = true;
+                    ushort bit = this.data.BitWrite;
                     this.Data_IDWriteBits.DataSource = ((ListRegisters)this.Data_IDWrite.SelectedItem).ListBits;
                     this.Data_IDWriteBits.ValueMember = "id";
                     this.Data_IDWriteBits.DisplayMember = "NameFull";
                     this.Data_IDWriteBits.BindingContext = new BindingContext();
-                    this.Data_IDWriteBits.SelectedValue = this.data.BitWrite;
+                    this.Data_IDWriteBits.SelectedValue = bit;
                 }
             }
         }
@@ -352,11 +354,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)this.Data_IDPotok.SelectedItem).ListBits.Count > 1)
                 {
                     this.Data_IDPotokBits.Enabled = true;
+                    ushort bit = this.data.BitDSost;
                     this.Data_IDPotokBits.DataSource = ((ListRegisters)this.Data_IDPotok.SelectedItem).ListBits;
                     this.Data_IDPotokBits.ValueMember = "id";
                     this.Data_IDPotokBits.DisplayMember = "NameFull";
                     this.Data_IDPotokBits.BindingContext = new BindingContext();
-                    this.Data_IDPotokBits.SelectedValue = this.data.BitDSost;
+                    this.Data_IDPotokBits.SelectedValue = bit;
                 }
             }
         }

@@ -889,11 +889,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDRead1.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDReadBits1.Enabled = true;
+                    ushort bit = data.N1.Bit;
                     Data_IDReadBits1.DataSource = ((ListRegisters)Data_IDRead1.SelectedItem).ListBits;
                     Data_IDReadBits1.ValueMember = "id";
                     Data_IDReadBits1.DisplayMember = "NameFull";
                     Data_IDReadBits1.BindingContext = new BindingContext();
-                    Data_IDReadBits1.SelectedValue = data.N1.Bit;
+                    Data_IDReadBits1.SelectedValue = bit;
                 }
             }
         }
@@ -910,11 +911,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDRead2.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDReadBits2.Enabled = true;
+                    ushort bit = data.N2.Bit;
                     Data_IDReadBits2.DataSource = ((ListRegisters)Data_IDRead2.SelectedItem).ListBits;
                     Data_IDReadBits2.ValueMember = "id";
                     Data_IDReadBits2.DisplayMember = "NameFull";
                     Data_IDReadBits2.BindingContext = new BindingContext();
-                    Data_IDReadBits2.SelectedValue = data.N2.Bit;
+                    Data_IDReadBits2.SelectedValue = bit;
                 }
             }
         }
@@ -931,11 +933,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDRead3.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDReadBits3.Enabled = true;
+                    ushort bit = data.N3.Bit;
                     Data_IDReadBits3.DataSource = ((ListRegisters)Data_IDRead3.SelectedItem).ListBits;
                     Data_IDReadBits3.ValueMember = "id";
                     Data_IDReadBits3.DisplayMember = "NameFull";
                     Data_IDReadBits3.BindingContext = new BindingContext();
-                    Data_IDReadBits3.SelectedValue = data.N3.Bit;
+                    Data_IDReadBits3.SelectedValue = bit;
                 }
             }
         }
@@ -952,11 +955,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDWrite1.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDWriteBits1.Enabled = true;
+                    ushort bit = data.N1.BitWrite;
                     Data_IDWriteBits1.DataSource = ((ListRegisters)Data_IDWrite1.SelectedItem).ListBits;
                     Data_IDWriteBits1.ValueMember = "id";
                     Data_IDWriteBits1.DisplayMember = "NameFull";
                     Data_IDWriteBits1.BindingContext = new BindingContext();
-                    Data_IDWriteBits1.SelectedValue = data.N1.BitWrite;
+                    Data_IDWriteBits1.SelectedValue = bit;
                 }
             }
         }
@@ -973,11 +977,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDWrite2.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDWriteBits2.Enabled = true;
+                    ushort bit = data.N2.BitWrite;
                     Data_IDWriteBits2.DataSource = ((ListRegisters)Data_IDWrite2.SelectedItem).ListBits;
                     Data_IDWriteBits2.ValueMember = "id";
                     Data_IDWriteBits2.DisplayMember = "NameFull";
                     Data_IDWriteBits2.BindingContext = new BindingContext();
-                    Data_IDWriteBits2.SelectedValue = data.N2.BitWrite;
+                    Data_IDWriteBits2.SelectedValue = bit;
                 }
             }
         }
@@ -994,11 +999,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDWrite3.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDWriteBits3.Enabled = true;
+                    ushort bit = data.N3.BitWrite;
                     Data_IDWriteBits3.DataSource = ((ListRegisters)Data_IDWrite3.SelectedItem).ListBits;
                     Data_IDWriteBits3.ValueMember = "id";
                     Data_IDWriteBits3.DisplayMember = "NameFull";
                     Data_IDWriteBits3.BindingContext = new BindingContext();
-                    Data_IDWriteBits3.SelectedValue = data.N3.BitWrite;
+                    Data_IDWriteBits3.SelectedValue = bit;
                 }
             }
         }
@@ -1045,11 +1051,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDPotok1.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDPotokBits1.Enabled = true;
+                    ushort bit = data.N1.BitDSost;
                     Data_IDPotokBits1.DataSource = ((ListRegisters)Data_IDPotok1.SelectedItem).ListBits;
                     Data_IDPotokBits1.ValueMember = "id";
                     Data_IDPotokBits1.DisplayMember = "NameFull";
                     Data_IDPotokBits1.BindingContext = new BindingContext();
-                    Data_IDPotokBits1.SelectedValue = data.N1.BitDSost;
+                    Data_IDPotokBits1.SelectedValue = bit;
                 }
             }
         }
@@ -1066,11 +1073,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDPotok2.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDPotokBits2.Enabled = true;
+                    ushort bit = data.N2.BitDSost;
                     Data_IDPotokBits2.DataSource = ((ListRegisters)Data_IDPotok2.SelectedItem).ListBits;
                     Data_IDPotokBits2.ValueMember = "id";
                     Data_IDPotokBits2.DisplayMember = "NameFull";
                     Data_IDPotokBits2.BindingContext = new BindingContext();
-                    Data_IDPotokBits2.SelectedValue = data.N2.BitDSost;
+                    Data_IDPotokBits2.SelectedValue = bit;
                 }
             }
         }
@@ -1087,11 +1095,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDPotok3.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDPotokBits3.Enabled = true;
+                    ushort bit = data.N3.BitDSost;
                     Data_IDPotokBits3.DataSource = ((ListRegisters)Data_IDPotok3.SelectedItem).ListBits;
                     Data_IDPotokBits3.ValueMember = "id";
                     Data_IDPotokBits3.DisplayMember = "NameFull";
                     Data_IDPotokBits3.BindingContext = new BindingContext();
-                    Data_IDPotokBits3.SelectedValue = data.N3.BitDSost;
+                    Data_IDPotokBits3.SelectedValue = bit;
                 }
             }
         }

@@ -24,11 +24,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDRead1.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDReadBits1.Enabled = true;
+                    ushort bit = data.N1.Bit;
                     Data_IDReadBits1.DataSource = ((ListRegisters)Data_IDRead1.SelectedItem).ListBits;
                     Data_IDReadBits1.ValueMember = "id";
                     Data_IDReadBits1.DisplayMember = "NameFull";
                     Data_IDReadBits1.BindingContext = new BindingContext();
-                    Data_IDReadBits1.SelectedValue = data.N1.Bit;
+                    Data_IDReadBits1.SelectedValue = bit;
                 }
             }
         }
@@ -44,11 +45,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDRead2.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDReadBits2.Enabled = true;
+                    ushort bit = data.N2.Bit;
                     Data_IDReadBits2.DataSource = ((ListRegisters)Data_IDRead2.SelectedItem).ListBits;
                     Data_IDReadBits2.ValueMember = "id";
                     Data_IDReadBits2.DisplayMember = "NameFull";
                     Data_IDReadBits2.BindingContext = new BindingContext();
-                    Data_IDReadBits2.SelectedValue = data.N2.Bit;
+                    Data_IDReadBits2.SelectedValue = bit;
                 }
             }
         }
@@ -64,11 +66,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDWrite1.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDWriteBits1.Enabled = true;
+                    ushort bit = data.N1.BitWrite;
                     Data_IDWriteBits1.DataSource = ((ListRegisters)Data_IDWrite1.SelectedItem).ListBits;
                     Data_IDWriteBits1.ValueMember = "id";
                     Data_IDWriteBits1.DisplayMember = "NameFull";
                     Data_IDWriteBits1.BindingContext = new BindingContext();
-                    Data_IDWriteBits1.SelectedValue = data.N1.BitWrite;
+                    Data_IDWriteBits1.SelectedValue = bit;
                 }
             }
         }
@@ -84,11 +87,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDWrite2.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDWriteBits2.Enabled = true;
+                    ushort bit = data.N2.BitWrite;
                     Data_IDWriteBits2.DataSource = ((ListRegisters)Data_IDWrite2.SelectedItem).ListBits;
                     Data_IDWriteBits2.ValueMember = "id";
                     Data_IDWriteBits2.DisplayMember = "NameFull";
                     Data_IDWriteBits2.BindingContext = new BindingContext();
-                    Data_IDWriteBits2.SelectedValue = data.N2.BitWrite;
+                    Data_IDWriteBits2.SelectedValue = bit;
                 }
             }
         }
@@ -122,11 +126,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDPotok1.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDPotokBits1.Enabled = true;
+                    ushort bit = data.N1.BitDSost;
                     Data_IDPotokBits1.DataSource = ((ListRegisters)Data_IDPotok1.SelectedItem).ListBits;
                     Data_IDPotokBits1.ValueMember = "id";
                     Data_IDPotokBits1.DisplayMember = "NameFull";
                     Data_IDPotokBits1.BindingContext = new BindingContext();
-                    Data_IDPotokBits1.SelectedValue = data.N1.BitDSost;
+                    Data_IDPotokBits1.SelectedValue = bit;
                 }
             }
         }
@@ -141,11 +146,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDPotok2.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDPotokBits2.Enabled = true;
+                    ushort bit = data.N2.BitDSost;
                     Data_IDPotokBits2.DataSource = ((ListRegisters)Data_IDPotok2.SelectedItem).ListBits;
                     Data_IDPotokBits2.ValueMember = "id";
                     Data_IDPotokBits2.DisplayMember = "NameFull";
                     Data_IDPotokBits2.BindingContext = new BindingContext();
-                    Data_IDPotokBits2.SelectedValue = data.N2.BitDSost;
+                    Data_IDPotokBits2.SelectedValue = bit;
                 }
             }
         }

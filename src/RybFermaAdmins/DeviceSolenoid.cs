@@ -22,11 +22,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDRead.SelectedItem).ListBits.Count>1)
                 {
                     Data_IDReadBits.Enabled = true;
+                    ushort bit = data.Bit;
                     Data_IDReadBits.DataSource = ((ListRegisters)Data_IDRead.SelectedItem).ListBits;
                     Data_IDReadBits.ValueMember = "id";
                     Data_IDReadBits.DisplayMember = "NameFull";
                     Data_IDReadBits.BindingContext = new BindingContext();
-                    Data_IDReadBits.SelectedValue =(int) data.Bit;
+                    Data_IDReadBits.SelectedValue = bit;
                 }
             }
         }
@@ -41,11 +42,12 @@ namespace RybFermaAdmins
                 if (((ListRegisters)Data_IDWrite.SelectedItem).ListBits.Count > 1)
                 {
                     Data_IDWriteBits.Enabled = true;
+                    ushort bit = data.BitWrite;
                     Data_IDWriteBits.DataSource = ((ListRegisters)Data_IDWrite.SelectedItem).ListBits;
                     Data_IDWriteBits.ValueMember = "id";
                     Data_IDWriteBits.DisplayMember = "NameFull";
                     Data_IDWriteBits.BindingContext = new BindingContext();
-                    Data_IDWriteBits.SelectedValue = (int)data.BitWrite;
+                    Data_IDWriteBits.SelectedValue = bit;
                 }
             }
         }
@@ -97,10 +99,10 @@ namespace RybFermaAdmins
             Data_IDRead.SelectedValue = (int)data.IDRead;
             Data_IDWrite.SelectedValue = (int)data.IDWrite;
             Data_IDError.SelectedValue = (int)data.IDError; 
-            data_valueOn.Text = data.ValueOn.ToString();
-            data_valueOff.Text = data.ValueOff.ToString();
-            Data_IDReadBits.SelectedValue = (int)data.Bit;
-            Data_IDWriteBits.SelectedValue = (int)data.BitWrite;
+            data_valueOn.Value = data.ValueOn;
+            data_valueOff.Value = data.ValueOff;
+            Data_IDReadBits.SelectedValue = data.Bit;
+            Data_IDWriteBits.SelectedValue = data.BitWrite;
         }
         private WaterValve data = new WaterValve ();
         public string DirFileNameINI { get; set; }

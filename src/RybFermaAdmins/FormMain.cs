@@ -35,6 +35,26 @@ namespace RybFermaAdmins
                     dataGridViewSetRegisterBits.DataSource = null;
                     dataGridViewSetRegisterBits.DataSource = registerBitsRegistersBindingSource;
                 };
+            // Mono: столбцы-списки не учитывают ValueMember/DisplayMember: имя выводится здесь, список правки
+            // открывается на значении ячейки, выбор завершает правку, а id записывает dataGridView_DataError
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                DataGridViewCellFormattingEventHandler showName = (s, e) =>
+                {
+                    DataGridViewComboBoxColumn column = ((DataGridView)s).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+                    EnumDataDB item = column != null && column.DataSource is List<EnumDataDB> ? ((List<EnumDataDB>)column.DataSource).Find(i => i.id.Equals(e.Value)) : null;
+                    if (item != null) { e.Value = item.Name; e.FormattingApplied = true; }
+                };
+                dataGridViewSetRegisters.CellFormatting += showName;
+                dataGridViewSetDevice.CellFormatting += showName;
+                dataGridViewSetRegisters.EditingControlShowing += (s, e) =>
+                {
+                    ComboBox combo = e.Control as ComboBox;
+                    if (combo == null) return;
+                    combo.SelectedValue = dataGridViewSetRegisters.CurrentCell.Value;
+                    combo.SelectionChangeCommitted += (s2, e2) => BeginInvoke((Action)(() => dataGridViewSetRegisters.EndEdit()));
+                };
+            }
             bAdmins = FormsLoginAdmins();
             RefreshAdmins();
         }
@@ -222,6 +242,14 @@ namespace RybFermaAdmins
 
         private void dataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
+            // Mono: ячейка-список разбирает показанное имя, а не id: id берется из списка правки
+            DataGridView grid = (DataGridView)sender;
+            if (Type.GetType("Mono.Runtime") != null && grid.EditingControl is ComboBox)
+            {
+                grid.CurrentCell.Value = ((ComboBox)grid.EditingControl).SelectedValue;
+                grid.CancelEdit();
+                return;
+            }
             if (e.Context == DataGridViewDataErrorContexts.Commit)
             {
                 MessageBox.Show("Ошибка изменения");
@@ -365,8 +393,10 @@ namespace RybFermaAdmins
                             MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                         {
                             if (dataGridViewSetRegisters.IsCurrentCellInEditMode)
-                                dataGridViewSetRegisters.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                            registersBindingSource.RemoveCurrent();
+                                dataGridViewSetRegisters.EndEdit();
+                            registersBindingSource.Remove(dataGridViewSetRegisters.CurrentRow?.DataBoundItem ?? registersBindingSource.Current);
+                            registersBindingSource.Position = dataGridViewSetRegisters.CurrentCell?.RowIndex ?? -1;
+                            EditButton0 = true; RefreshButton0();
                         }
                     }
                 }
@@ -389,8 +419,9 @@ namespace RybFermaAdmins
                     {
                         foreach (DataGridViewRow dgvrow in dataGridViewSetRegisterBits.SelectedRows)
                         {
-                            dataGridViewSetRegisterBits.Rows.RemoveAt(dgvrow.Index);
+                            registerBitsRegistersBindingSource.Remove(dgvrow.DataBoundItem);
                         }
+                        EditButton0 = true; RefreshButton0();
                     }
                 }
             }
@@ -482,6 +513,7 @@ namespace RybFermaAdmins
         private void tbRefresh1_Click(object sender, EventArgs e)
         {
             dbRefresh1();
+            workDeviceBindingSource_CurrentChanged(sender, e);
         }
 
         private void tbSaved1_Click(object sender, EventArgs e)
@@ -515,8 +547,10 @@ namespace RybFermaAdmins
                         MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                     {
                         if (dataGridViewSetDevice.IsCurrentCellInEditMode)
-                            dataGridViewSetDevice.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                        workDeviceBindingSource.RemoveCurrent();
+                            dataGridViewSetDevice.EndEdit();
+                        workDeviceBindingSource.Remove(dataGridViewSetDevice.CurrentRow?.DataBoundItem ?? workDeviceBindingSource.Current);
+                        workDeviceBindingSource.Position = dataGridViewSetDevice.CurrentCell?.RowIndex ?? -1;
+                        EditButton1 = true; RefreshButton1();
                     }
                 }
             }
@@ -660,6 +694,7 @@ namespace RybFermaAdmins
         private void tbRefresh2_Click(object sender, EventArgs e)
         {
             dbRefresh2();
+            workProcessBindingSource_CurrentChanged(sender, e);
         }
 
         private void tbSaved2_Click(object sender, EventArgs e)
@@ -693,8 +728,10 @@ namespace RybFermaAdmins
                         MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                     {
                         if (dataGridViewSetProcess.IsCurrentCellInEditMode)
-                            dataGridViewSetProcess.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                        workProcessBindingSource.RemoveCurrent();
+                            dataGridViewSetProcess.EndEdit();
+                        workProcessBindingSource.Remove(dataGridViewSetProcess.CurrentRow?.DataBoundItem ?? workProcessBindingSource.Current);
+                        workProcessBindingSource.Position = dataGridViewSetProcess.CurrentCell?.RowIndex ?? -1;
+                        EditButton2 = true; RefreshButton2();
                     }
                 }
             }
@@ -833,7 +870,7 @@ namespace RybFermaAdmins
         private void tabPage2_Enter(object sender, EventArgs e)
         {
             LoadListRegister();
-            registersBindingSource_CurrentChanged(sender, e);
+            workDeviceBindingSource_CurrentChanged(sender, e);
         }
 
         private void tabPage3_Enter(object sender, EventArgs e)

@@ -28,6 +28,18 @@ namespace RybFermaAdmins.Tests
             return main;
         }
 
+        // Saved registers and one saved device of each type, UNE (level) first and DO (oxygen) last, then the devices tab.
+        static DataGridView OpenWithDevices()
+        {
+            string[] names = { "UNE", "NG1", "NG2", "NG3", "TENP", "KNE", "WM_NE", "DO" };
+            Ui.WriteRegisters();
+            Ui.WriteTable("WorkDevice.xml", "WorkDevice", names.Select((n, i) => "<idDevice>" + (i + 1) + "</idDevice><NameDevice>" + n
+                + "</NameDevice><TypeDevice>" + (i + 1) + "</TypeDevice><Prim>note " + n + "</Prim>").ToArray());
+            FormMain main = Ui.OpenMain(true);
+            Ui.Tab(main, 1);
+            return Ui.Find<DataGridView>(main, "dataGridViewSetDevice");
+        }
+
         static DataGridView AddDevice(FormMain main, string name, byte type)
         {
             DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewSetDevice");
@@ -156,6 +168,105 @@ namespace RybFermaAdmins.Tests
                 Assert.Equal(new object[] { 1, 2, (ushort)102, 21.0, 2, 1, (ushort)101, (ushort)100 },
                     new object[] { saved.IDRead, saved.IDDecimalPoint, saved.RegisterDecimalPoint, saved.DefTemperature, saved.wt.IDRead, saved.wt.IDError, saved.wt.RegisterError, saved.wt.DecimalPoint });
                 main.Close();
+            });
+        }
+
+        [Fact]
+        public void DevicesTabOpensOnThePanelOfTheCurrentDevice()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData("UNE.ini");
+                File.WriteAllText(Ui.DataFile("UNE.ini"), "[LEVEL]\nLevelProcentMax=5000\n");
+                DataGridView grid = OpenWithDevices();
+                Assert.True(Ui.Find<Panel>(grid.FindForm(), "panelDeviceLevel").Visible);
+                Assert.False(Ui.Find<Panel>(grid.FindForm(), "panelDeviceTemperature").Visible);
+                Assert.Equal(5000, Ui.Find<NumericUpDown>(Ui.Find<DeviceLevel>(grid.FindForm(), "deviceLevel"), "data_LevelProcentMax").Value);
+                grid.FindForm().Close();
+            });
+        }
+
+        [Fact]
+        public void RefreshShowsThePanelOfTheNewCurrentDeviceAndProcess()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData();
+                Ui.WriteTable("WorkProcess.xml", "WorkProcess", "<id>1</id><NameProcess>ProcessNE</NameProcess><Process>НАКОПИТЕЛЬНАЯ ЕМКОСТЬ</Process><TextProcess>a</TextProcess>",
+                    "<id>2</id><NameProcess>ProcessOxygen</NameProcess><Process>НАСЫЩЕНИЕ КИСЛОРОДОМ</Process><TextProcess>b</TextProcess>");
+                DataGridView grid = OpenWithDevices();
+                FormMain main = (FormMain)grid.FindForm();
+                Select(grid, "DO");
+                Ui.Click(main, "tbRefresh1");
+                Assert.True(Ui.Find<Panel>(main, "panelDeviceLevel").Visible);
+                Assert.False(Ui.Find<Panel>(main, "panelDeviceOxygenInWater").Visible);
+
+                Ui.Tab(main, 2);
+                DataGridView processes = Ui.Find<DataGridView>(main, "dataGridViewSetProcess");
+                processes.CurrentCell = processes.Rows[1].Cells["DGVWP_TextProcess"];
+                Application.DoEvents();
+                Ui.Click(main, "tbRefresh2");
+                Assert.True(Ui.Find<Panel>(main, "panelProcessNE").Visible);
+                Assert.False(Ui.Find<Panel>(main, "panelProcessOxygen").Visible);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void DeletingDuringAnEditLeavesTheNextDeviceUnchanged()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData();
+                DataGridView grid = OpenWithDevices();
+                Select(grid, "KNE");
+                grid.BeginEdit(true);
+                Ui.Answer("OK");
+                Ui.Click(grid.FindForm(), "tbDel1");
+                Ui.Click(grid.FindForm(), "tbSaved1");
+                Assert.Equal(new[] { "UNE", "NG1", "NG2", "NG3", "TENP", "WM_NE", "DO" }, Ui.Rows("WorkDevice.xml", "WorkDevice").Select(r => (string)r.Element("NameDevice")));
+                Assert.All(Ui.Rows("WorkDevice.xml", "WorkDevice"), r => Assert.Equal("note " + (string)r.Element("NameDevice"), (string)r.Element("Prim")));
+                grid.FindForm().Close();
+            });
+        }
+
+        [Fact]
+        public void PumpPanelShowsItsIniAndLeavingItUnchangedKeepsBitAndValues()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData("NG1.ini");
+                File.WriteAllText(Ui.DataFile("NG1.ini"), "[NASOS]\nIdRead=2\nBit=3\nvalueOn=24\nvalueOff=21\n");
+                DataGridView grid = OpenWithDevices();
+                Select(grid, "NG1");
+                DeviceNasos pump = Ui.Find<DeviceNasos>(grid.FindForm(), "deviceNasos");
+                Assert.Equal((ushort)3, Ui.Find<ComboBox>(pump, "Data_IDReadBits").SelectedValue);
+                Ui.Edit(pump, grid, () => Ui.Find<NumericUpDown>(pump, "data_valueOn").Focus());
+                WaterNasos saved = new WaterNasos();
+                saved.LoadFileIni(Ui.DataFile("NG1.ini"));
+                Assert.Equal(new object[] { 2, (ushort)3, (ushort)24, (ushort)21 }, new object[] { saved.IDRead, saved.Bit, saved.ValueOn, saved.ValueOff });
+                grid.FindForm().Close();
+            });
+        }
+
+        [Fact]
+        public void ValvePanelShowsItsBitsAndSavesTheBitPicked()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData("KNE.ini");
+                File.WriteAllText(Ui.DataFile("KNE.ini"), "[SOLENOID]\nIdRead=2\nBit=2\nIDWrite=2\nBitWrite=3\n");
+                DataGridView grid = OpenWithDevices();
+                Select(grid, "KNE");
+                DeviceSolenoid valve = Ui.Find<DeviceSolenoid>(grid.FindForm(), "deviceSolenoid");
+                ComboBox readBits = Ui.Find<ComboBox>(valve, "Data_IDReadBits");
+                Assert.Equal((ushort)2, readBits.SelectedValue);
+                Assert.Equal((ushort)3, Ui.Find<ComboBox>(valve, "Data_IDWriteBits").SelectedValue);
+                Ui.Edit(valve, grid, () => readBits.SelectedValue = (ushort)1);
+                WaterValve saved = new WaterValve();
+                saved.LoadFileIni(Ui.DataFile("KNE.ini"));
+                Assert.Equal(new object[] { (ushort)1, (ushort)3 }, new object[] { saved.Bit, saved.BitWrite });
+                grid.FindForm().Close();
             });
         }
     }

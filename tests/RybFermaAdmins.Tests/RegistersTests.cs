@@ -1,19 +1,14 @@
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using System.Linq;
+using System.Xml.Linq;
 using Xunit;
 
 namespace RybFermaAdmins.Tests
 {
     public class RegistersTests
     {
-        static XElement[] Rows(string file, string table)
-        {
-            return XDocument.Load(new StringReader(Ui.Read(Ui.DataFile(file)))).Root.Elements(table).ToArray();
-        }
-
         static DataGridView AddRegister(FormMain main, string name, byte slave, ushort register)
         {
             DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewSetRegisters");
@@ -37,7 +32,7 @@ namespace RybFermaAdmins.Tests
                 Assert.True(Ui.Button(main, "tbSaved0").Enabled);
                 Ui.Click(main, "tbSaved0");
                 Assert.False(Ui.Button(main, "tbSaved0").Enabled);
-                Assert.Equal(new[] { "Level", "Pump" }, Rows("Registers.modbus.xml", "Registers").Select(r => (string)r.Element("Name")));
+                Assert.Equal(new[] { "Level", "Pump" }, Ui.Rows("Registers.modbus.xml", "Registers").Select(r => (string)r.Element("Name")));
 
                 Ui.Set(grid, 0, "GVSR_Name", "Changed");
                 Ui.Click(main, "tbRefresh0");
@@ -47,13 +42,13 @@ namespace RybFermaAdmins.Tests
                 Ui.Answer("OK");
                 Ui.Click(main, "tbDel0");
                 Ui.Click(main, "tbSaved0");
-                Assert.Equal(new[] { "2" }, Rows("Registers.modbus.xml", "Registers").Select(r => (string)r.Element("id")));
+                Assert.Equal(new[] { "2" }, Ui.Rows("Registers.modbus.xml", "Registers").Select(r => (string)r.Element("id")));
                 main.Close();
 
                 FormMain again = Ui.OpenMain(true);
                 DataGridView reloaded = AddRegister(again, "Valve", 2, 5);
                 Ui.Click(again, "tbSaved0");
-                Assert.Equal(new[] { "2", "3" }, Rows("Registers.modbus.xml", "Registers").Select(r => (string)r.Element("id")));
+                Assert.Equal(new[] { "2", "3" }, Ui.Rows("Registers.modbus.xml", "Registers").Select(r => (string)r.Element("id")));
                 again.Close();
             });
         }
@@ -101,7 +96,7 @@ namespace RybFermaAdmins.Tests
                 Ui.Set(bits, 0, "nBitDataGridViewTextBoxColumn", (ushort)3);
                 Ui.Set(bits, 0, "textBitDataGridViewTextBoxColumn", "Pump on");
                 Ui.Click(main, "tbSaved0");
-                XElement bit = Rows("RegisterBits.modbus.xml", "RegisterBits").Single();
+                XElement bit = Ui.Rows("RegisterBits.modbus.xml", "RegisterBits").Single();
                 Assert.Equal("2", (string)bit.Element("id"));
                 Assert.Equal("3", (string)bit.Element("NBit"));
                 Assert.Equal("Pump on", (string)bit.Element("TextBit"));
@@ -109,7 +104,7 @@ namespace RybFermaAdmins.Tests
                 Ui.Answer("OK");
                 Ui.Click(main, "tbDel0");
                 Ui.Click(main, "tbSaved0");
-                Assert.Empty(Rows("RegisterBits.modbus.xml", "RegisterBits"));
+                Assert.Empty(Ui.Rows("RegisterBits.modbus.xml", "RegisterBits"));
                 main.Close();
             });
         }
@@ -143,14 +138,99 @@ namespace RybFermaAdmins.Tests
                 Ui.Answer("OK");
                 Ui.Click(main, "tbExit");
                 Assert.True(main.IsDisposed);
-                Assert.Equal("Kept", (string)Rows("Registers.modbus.xml", "Registers").Single().Element("Name"));
+                Assert.Equal("Kept", (string)Ui.Rows("Registers.modbus.xml", "Registers").Single().Element("Name"));
 
                 FormMain second = Ui.OpenMain(true);
                 AddRegister(second, "Dropped", 1, 2);
                 Ui.Answer("Cancel");
                 Ui.Click(second, "tbExit");
                 Assert.True(second.IsDisposed);
-                Assert.Single(Rows("Registers.modbus.xml", "Registers"));
+                Assert.Single(Ui.Rows("Registers.modbus.xml", "Registers"));
+            });
+        }
+
+        [Fact]
+        public void TypeColumnsShowNamesAndStoreTheIdPickedInTheEditingDropDown()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData();
+                Ui.WriteRegisters();
+                FormMain main = Ui.OpenMain(true);
+                DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewSetRegisters");
+                DataGridViewCell cell = grid.Rows[0].Cells["GVSR_TypeData"];
+                Assert.Equal("UShort (1-регистр)", cell.FormattedValue);
+                Assert.Equal("чтение", grid.Rows[0].Cells["GVSR_TypeWriteRead"].FormattedValue);
+                grid.CurrentCell = cell;
+                grid.BeginEdit(true);
+                ComboBox combo = (ComboBox)grid.EditingControl;
+                Assert.Equal("UShort (1-регистр)", combo.Text);
+                combo.SelectedIndex = 3;
+                Ui.Answer("OK");
+                grid.CurrentCell = grid.Rows[1].Cells["GVSR_Name"];
+                Application.DoEvents();
+                Assert.Equal("Word (4-регистра)", cell.FormattedValue);
+                Ui.Click(main, "tbSaved0");
+                Assert.Equal("4", (string)Ui.Rows("Registers.modbus.xml", "Registers")[0].Element("TypeData"));
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void DeletingTakesTheHighlightedRegisterAfterAnEarlierDeletion()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData();
+                Ui.WriteRegisters();
+                FormMain main = Ui.OpenMain(true);
+                DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewSetRegisters");
+                for (int i = 0; i < 2; i++)
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells["GVSR_Name"];
+                    Ui.Answer("OK");
+                    Ui.Click(main, "tbDel0");
+                }
+                Assert.Equal("Spare", grid.Rows[0].Cells["GVSR_Name"].Value);
+                Assert.Equal(30, (ushort)grid.Rows[0].Cells["GVSR_Register"].Value);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void ADeletionEnablesSave()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData();
+                Ui.WriteRegisters();
+                FormMain main = Ui.OpenMain(true);
+                Assert.False(Ui.Button(main, "tbSaved0").Enabled);
+                Ui.Answer("OK");
+                Ui.Click(main, "tbDel0");
+                Assert.True(Ui.Button(main, "tbSaved0").Enabled);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void DeletingABitRemovesItsRecordFromTheSavedFile()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData();
+                Ui.WriteRegisters();
+                FormMain main = Ui.OpenMain(true);
+                DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewSetRegisters");
+                grid.CurrentCell = grid.Rows[1].Cells["GVSR_Name"];
+                Application.DoEvents();
+                DataGridView bits = Ui.Find<DataGridView>(main, "dataGridViewSetRegisterBits");
+                bits.CurrentCell = bits.Rows[1].Cells["textBitDataGridViewTextBoxColumn"];
+                Ui.Answer("OK");
+                Ui.Click(main, "tbDel02");
+                Ui.Click(main, "tbSaved0");
+                Assert.Equal(new[] { "1", "3" }, Ui.Rows("RegisterBits.modbus.xml", "RegisterBits").Select(r => (string)r.Element("NBit")));
+                main.Close();
             });
         }
     }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -24,6 +25,26 @@ namespace RybFermaAdmins.Tests
         {
             foreach (string name in new[] { "Registers.modbus.xml", "RegisterBits.modbus.xml", "WorkDevice.xml", "WorkProcess.xml" }.Concat(more))
                 File.Delete(DataFile(name));
+        }
+
+        // Writes a table's file as the program saves it, one element of inner XML per row.
+        public static void WriteTable(string file, string table, params string[] rows)
+        {
+            File.WriteAllText(DataFile(file), "<DSDB>" + string.Concat(rows.Select(r => "<" + table + ">" + r + "</" + table + ">")) + "</DSDB>");
+        }
+
+        public static XElement[] Rows(string file, string table)
+        {
+            return XDocument.Load(new StringReader(Read(DataFile(file)))).Root.Elements(table).ToArray();
+        }
+
+        // Saved registers: 1 "Level" (UShort), 2 "Pumps" with bits 1..3, 3 "Spare".
+        public static void WriteRegisters()
+        {
+            string[] rows = { "1</id><Name>Level</Name><slaveId>1</slaveId><Register>10</Register><TypeData>1",
+                "2</id><Name>Pumps</Name><slaveId>1</slaveId><Register>20</Register><TypeData>0", "3</id><Name>Spare</Name><slaveId>1</slaveId><Register>30</Register><TypeData>0" };
+            WriteTable("Registers.modbus.xml", "Registers", rows.Select((r, i) => "<id>" + r + "</TypeData><TypeWriteRead>0</TypeWriteRead><Sost>true</Sost><SetBits>" + (i == 1 ? "true" : "false") + "</SetBits>").ToArray());
+            WriteTable("RegisterBits.modbus.xml", "RegisterBits", new[] { 1, 2, 3 }.Select(b => "<idRB>" + b + "</idRB><id>2</id><NBit>" + b + "</NBit><TextBit>Pump " + b + "</TextBit>").ToArray());
         }
 
         // Runs a test body on its own STA thread, as a WinForms program runs.
