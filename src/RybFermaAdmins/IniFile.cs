@@ -28,6 +28,7 @@ namespace RybFermaAdmins
 
         public void Write(string Section, string Key, string Value)
         {
+            if (string.IsNullOrEmpty(Path)) return; // без файла, как профильные функции Windows, ничего не пишет
             List<string> lines = ReadLines();
             int end;
             int i = FindKey(lines, Section, Key, out end);

@@ -61,6 +61,19 @@ namespace RybFermaAdmins.Tests
         }
 
         [Fact]
+        public void WithNoProcessLeavingTheShownPanelKeepsTheProgramRunning()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearData();
+                FormMain main = Ui.OpenMain(true);
+                Ui.Tab(main, 2);
+                Ui.Edit(Ui.Find<UserControl>(main, "controlOxygen"), Ui.Find<DataGridView>(main, "dataGridViewSetProcess"), () => { });
+                main.Close();
+            });
+        }
+
+        [Fact]
         public void EachProcessClassShowsItsControlWhichKeepsTheIntervalInItsIni()
         {
             Ui.Run(() =>
