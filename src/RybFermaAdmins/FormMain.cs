@@ -229,12 +229,14 @@ namespace RybFermaAdmins
 
         private void tbExit_Click(object sender, EventArgs e)
         {
-            if (EditButton0)
+            if (EditButton0 || EditButton1 || EditButton2)
             {
                 if (MessageBox.Show("Данные были изменены\rСохранить данные?", "ВНИМАНИЕ!", 
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
                 {
-                    tdSaved0();
+                    if (EditButton0) tdSaved0();
+                    if (EditButton1) tdSaved1();
+                    if (EditButton2) tdSaved2();
                 }
             }
             this.Close();
@@ -326,7 +328,7 @@ namespace RybFermaAdmins
             dataGridViewSetRegisters.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;
             dataGridViewSetRegisters.SelectAll();
             DataObject dataObj = dataGridViewSetRegisters.GetClipboardContent();
-            File.WriteAllText(Fl, dataObj.GetText(TextDataFormat.CommaSeparatedValue));
+            File.WriteAllText(Fl, dataObj?.GetText(TextDataFormat.CommaSeparatedValue) ?? "");
             if (File.Exists(Fl))
             {
                 // Mono: Process.Start(файл) не находит обработчик, файл передается xdg-open
@@ -385,6 +387,7 @@ namespace RybFermaAdmins
                             {
                                 dataGridViewSetRegisters.Rows.RemoveAt(dgvrow.Index);
                             }
+                            EditButton0 = true; RefreshButton0();
                         }
                     }
                     else

@@ -115,9 +115,15 @@ namespace RybFermaAdmins.Tests
         {
             WaterLevel level = new WaterLevel { Value = 500, Delta = -20 };
             Assert.Equal(480, level.LevelProcent);
+            level.Delta = -600;
+            Assert.Equal(0, level.LevelProcent);
             WaterMeter meter = new WaterMeter { Value = 150, CountTiksDay = 100, TikLiters = 10 };
             Assert.Equal(500f, meter.ValueDayLiters);
             Assert.Equal(0.5f, meter.ValueDayKub);
+            string path = Fresh("meter");
+            new WaterMeter { TikLiters = 0.5f }.SaveFileIni(path);
+            meter.LoadFileIni(path);
+            Assert.Equal(25f, meter.ValueDayLiters);
             WaterTemperature temperature = new WaterTemperature { Value = 215, DecimalPoint = 10 };
             Assert.Equal(21.5, temperature.Temperature);
             temperature.DecimalPoint = 0;

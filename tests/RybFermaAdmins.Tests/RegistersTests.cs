@@ -124,6 +124,12 @@ namespace RybFermaAdmins.Tests
                 Assert.Contains("Описание регистра,Номер устройства(0-255),Номер регистра", lines[0]);
                 Assert.Contains("Level,1,100", lines[1]);
                 main.Close();
+
+                Ui.ClearData();
+                FormMain operatorMain = Ui.OpenMain(false);
+                Ui.Click(operatorMain, "tbExcel0");
+                Assert.Empty(File.ReadAllText(csv));
+                operatorMain.Close();
             });
         }
 
@@ -146,6 +152,15 @@ namespace RybFermaAdmins.Tests
                 Ui.Click(second, "tbExit");
                 Assert.True(second.IsDisposed);
                 Assert.Single(Ui.Rows("Registers.modbus.xml", "Registers"));
+
+                FormMain third = Ui.OpenMain(true);
+                Ui.Tab(third, 2);
+                Ui.Click(third, "tbIns2");
+                DataGridView processes = Ui.Find<DataGridView>(third, "dataGridViewSetProcess");
+                Ui.Set(processes, Ui.NewRow(processes), "DGVWP_NameProcess", "ProcessNE");
+                Ui.Answer("OK");
+                Ui.Click(third, "tbExit");
+                Assert.Contains("ProcessNE", Ui.Read(Ui.DataFile("WorkProcess.xml")));
             });
         }
 

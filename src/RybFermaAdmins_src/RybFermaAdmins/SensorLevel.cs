@@ -10,7 +10,7 @@ namespace RybFermaAdmins
         public ushort LevelProcentMin { get { return minProcent; } set { minProcent = value; } }
         ushort maxProcent = 0;
         public ushort LevelProcentMax { get { return maxProcent; } set { maxProcent = value; } }
-        public ushort LevelProcent { get { return (UInt16)((Value + Delta)); } }
+        public ushort LevelProcent { get { return (UInt16)Math.Max(0, Value + Delta); } }
         int delta = 0;
         public int Delta { get { return delta; } set { delta = value; } }
         ushort uv = 0;

@@ -26,7 +26,7 @@ namespace RybFermaAdmins
                 IDError = Utils.ObjToInt(dataini.ReadINI(IniGroup, "IdError"), -1);
                 SlaveIdError = Utils.ObjToByte(dataini.ReadINI(IniGroup, "SlaveIdError"), 0);
                 RegisterError = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "RegisterError"), 0);
-                TikLiters = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "TikLiters"), 1);
+                TikLiters = Utils.ObjToFloat(dataini.ReadINI(IniGroup, "TikLiters"), 1.0f);
                 if (TikLiters == 0) TikLiters = 1.0f;
             }
         }
