@@ -24,7 +24,7 @@ namespace RybFermaAdmins.Tests
         static readonly string[] Names = { "ProcessNE", "ProcessHot_P", "ProcessHotDoliv_P", "ProcessIncub", "ProcessSpawning",
             "ProcessPreSale", "ProcessContent", "ProcessProduct", "ProcessOxygen", "ProcessStartW" };
 
-        static DataGridView AddProcess(FormMain main, string process, string name)
+        internal static DataGridView AddProcess(FormMain main, string process, string name)
         {
             DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewSetProcess");
             Ui.Click(main, "tbIns2");

@@ -155,9 +155,7 @@ namespace RybFermaAdmins.Tests
 
                 FormMain third = Ui.OpenMain(true);
                 Ui.Tab(third, 2);
-                Ui.Click(third, "tbIns2");
-                DataGridView processes = Ui.Find<DataGridView>(third, "dataGridViewSetProcess");
-                Ui.Set(processes, Ui.NewRow(processes), "DGVWP_NameProcess", "ProcessNE");
+                ProcessesTests.AddProcess(third, "НАКОПИТЕЛЬНАЯ ЕМКОСТЬ", "ProcessNE");
                 Ui.Answer("OK");
                 Ui.Click(third, "tbExit");
                 Assert.Contains("ProcessNE", Ui.Read(Ui.DataFile("WorkProcess.xml")));
