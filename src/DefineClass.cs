@@ -294,7 +294,7 @@ namespace RybFermaAdmins
             }
             catch
             {
-                return defaultValue; ;
+                return defaultValue;
             }
             return defaultValue;
         }
@@ -424,7 +424,7 @@ namespace RybFermaAdmins
                 string[] ss = data.Split(';');
                 for (int i = 0; i < ss.Length; i++)
                 {
-                    string s1 = ss[i].ToString().Trim();
+                    string s1 = ss[i].Trim();
                     if (s1 != "")
                         ListProcess.Items.Add(s1);
                 }

@@ -129,19 +129,13 @@ namespace RybFermaAdmins
             this.Data_IDError.SelectedIndexChanged += new EventHandler(this.Data_Error_SelectedIndexChanged);
             this.data_valueOff.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 204);
             this.data_valueOff.Location = new Point(856, 90);
-            NumericUpDown valueOffUpDown = this.data_valueOff;
-            int[] maximumBits = new int[4];
-            maximumBits[0] = 10000;
-            valueOffUpDown.Maximum = new decimal(maximumBits);
+            this.data_valueOff.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.data_valueOff.Name = "data_valueOff";
             this.data_valueOff.Size = new Size(60, 20);
             this.data_valueOff.TabIndex = 11;
             this.data_valueOn.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 204);
             this.data_valueOn.Location = new Point(726, 90);
-            NumericUpDown valueOnUpDown = this.data_valueOn;
-            maximumBits = new int[4];
-            maximumBits[0] = 10000;
-            valueOnUpDown.Maximum = new decimal(maximumBits);
+            this.data_valueOn.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.data_valueOn.Name = "data_valueOn";
             this.data_valueOn.Size = new Size(60, 20);
             this.data_valueOn.TabIndex = 10;
@@ -399,14 +393,7 @@ namespace RybFermaAdmins
             }
             catch (Exception ex)
             {
-                MessageBox.Show(string.Concat(new string[]
-                {
-                    ex.StackTrace,
-                    "\r\n",
-                    ex.Source,
-                    "\r\n",
-                    ex.Message
-                }), "Ошибка!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.StackTrace + "\r\n" + ex.Source + "\r\n" + ex.Message, "Ошибка!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -96,9 +96,9 @@ namespace RybFermaAdmins
         {
             data.LoadFileIni(DirFileNameINI, "SOLENOID");
             data.ID = ID;
-            Data_IDRead.SelectedValue = (int)data.IDRead;
-            Data_IDWrite.SelectedValue = (int)data.IDWrite;
-            Data_IDError.SelectedValue = (int)data.IDError; 
+            Data_IDRead.SelectedValue = data.IDRead;
+            Data_IDWrite.SelectedValue = data.IDWrite;
+            Data_IDError.SelectedValue = data.IDError; 
             data_valueOn.Value = data.ValueOn;
             data_valueOff.Value = data.ValueOff;
             Data_IDReadBits.SelectedValue = data.Bit;

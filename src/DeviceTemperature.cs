@@ -16,8 +16,8 @@ namespace RybFermaAdmins
         {
             data.LoadFileIni(DirFileNameINI, "TEMPERATURE");
             data.ID = ID;
-            Data_IDRead.SelectedValue = (int)data.IDRead;
-            Data_IDError.SelectedValue = (int)data.IDError;
+            Data_IDRead.SelectedValue = data.IDRead;
+            Data_IDError.SelectedValue = data.IDError;
         }
         public List<ListRegisters> ListData { get => (List<ListRegisters>)Data_IDRead.DataSource; set {
                 Data_IDRead.DataSource = value;

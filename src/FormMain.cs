@@ -771,8 +771,6 @@ namespace RybFermaAdmins
                 panelProcessOxygen.Visible = false;
                 panelProcessStartWork.Visible = false;   
              
-                DataRow[] ddd = dSDb.WorkProcess.Select();
-
                 switch (name)
                 {
 
@@ -944,9 +942,8 @@ namespace RybFermaAdmins
         }
         private Color setColor(string status)
         {
-            string res = status;
             Color fff = SystemColors.Window;
-            switch (res)
+            switch (status)
             {
                 case "0":
                     fff = Color.LightGray;

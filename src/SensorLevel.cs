@@ -37,8 +37,8 @@ namespace RybFermaAdmins
                 IDError = Utils.ObjToInt(dataini.ReadINI(IniGroup, "IdError"), -1);
                 SlaveIdError = Utils.ObjToByte(dataini.ReadINI(IniGroup, "SlaveIdError"), 0);
                 RegisterError = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "RegisterError"));
-                LevelProcentMax = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "LevelProcentMax"), (ushort)9000);
-                LevelProcentMin = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "LevelProcentMin"), (ushort)0);
+                LevelProcentMax = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "LevelProcentMax"), 9000);
+                LevelProcentMin = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "LevelProcentMin"), 0);
                 MeterMinMax = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "MeterMinMax"));
                 Delta = Utils.ObjToInt(dataini.ReadINI(IniGroup, "Delta"));
                 LevelVU = Utils.ObjToUInt16(dataini.ReadINI(IniGroup, "VU"));

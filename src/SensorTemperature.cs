@@ -6,7 +6,7 @@ namespace RybFermaAdmins
         {
             get
             {
-                return DecimalPoint > 0 ? (((double)Value) / (double)DecimalPoint) : Value;
+                return DecimalPoint > 0 ? (double)Value / DecimalPoint : Value;
             }
         }
         public void LoadFileIni(string FileIni)

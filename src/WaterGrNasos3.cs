@@ -60,7 +60,7 @@ namespace RybFermaAdmins
            if (Ini != null)
            {
                ID = Utils.ObjToInt(Ini.ReadINI(IniGroup, "ID"), -1);
-               TimeOnNasos = (int)Utils.ObjToUInt16(Ini.ReadINI(IniGroup, "TimeOnNasos"), 20);
+               TimeOnNasos = Utils.ObjToUInt16(Ini.ReadINI(IniGroup, "TimeOnNasos"), 20);
                TypeOnNasos = Utils.ObjToUInt16(Ini.ReadINI(IniGroup, "TypeOnNasos"), 0);
                //инфо по группе N1
                N1.IDRead = Utils.ObjToInt(Ini.ReadINI(IniGroup, "IdRead1"), -1);
