@@ -16,11 +16,11 @@ namespace RybFermaAdmins
             set { groupBox_process.Text = value; }
         }
          
-        string k;
+        string dirFileNameIni;
         public string DirFileNameINI
         {
-            get { return k; }
-            set { k = value; }
+            get { return dirFileNameIni; }
+            set { dirFileNameIni = value; }
         }
 
         private void ControlContent_Leave(object sender, EventArgs e)

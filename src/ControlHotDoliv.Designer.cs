@@ -120,7 +120,7 @@ namespace RybFermaAdmins
             this.MinimumSize = new System.Drawing.Size(1100, 80);
             this.Name = "ControlHotDoliv";
             this.Size = new System.Drawing.Size(1100, 80);
-            this.Leave += new System.EventHandler(this.ControlHot_Leave);
+            this.Leave += new System.EventHandler(this.ControlHotDoliv_Leave);
             ((System.ComponentModel.ISupportInitialize)(this.data_MinTemperature)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.data_TimerInterval)).EndInit();
             this.groupBox_process.ResumeLayout(false);

@@ -64,7 +64,7 @@ namespace RybFermaAdmins
             }
         }
 
-        private void ControlHot_Leave(object sender, EventArgs e)
+        private void ControlHotDoliv_Leave(object sender, EventArgs e)
         {
             SaveFileIni();
         }

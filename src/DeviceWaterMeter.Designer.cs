@@ -108,7 +108,7 @@ namespace RybFermaAdmins
             this.MinimumSize = new System.Drawing.Size(840, 70);
             this.Name = "DeviceWaterMeter";
             this.Size = new System.Drawing.Size(840, 70);
-            this.Leave += new System.EventHandler(this.DeviceTemperature_Leave);
+            this.Leave += new System.EventHandler(this.DeviceWaterMeter_Leave);
             this.groupBox_device.ResumeLayout(false);
             this.groupBox_device.PerformLayout();
             this.ResumeLayout(false);

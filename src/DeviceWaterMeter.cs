@@ -36,7 +36,7 @@ namespace RybFermaAdmins
         }
         #endregion
 
-        private void DeviceTemperature_Leave(object sender, EventArgs e)
+        private void DeviceWaterMeter_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -44,9 +44,9 @@ namespace RybFermaAdmins
                 data.SaveFileIni(DirFileNameINI, "METER");
 
             }
-            catch (Exception jj)
+            catch (Exception ex)
             {
-                MessageBox.Show(jj.StackTrace + "\r\n" + jj.Source + "\r\n" + jj.Message, "Ошибка!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.StackTrace + "\r\n" + ex.Source + "\r\n" + ex.Message, "Ошибка!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

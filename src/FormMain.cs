@@ -756,8 +756,8 @@ namespace RybFermaAdmins
             if (workProcessBindingSource.Current != null)
             {
                 int idm = ((DSDB.WorkProcessRow)((DataRowView)workProcessBindingSource.Current).Row).id;
-                string name = ((DSDB.WorkProcessRow)((DataRowView)workProcessBindingSource.Current).Row).Process;
-                string process = ((DSDB.WorkProcessRow)((DataRowView)workProcessBindingSource.Current).Row).NameProcess;
+                string process = ((DSDB.WorkProcessRow)((DataRowView)workProcessBindingSource.Current).Row).Process;
+                string name = ((DSDB.WorkProcessRow)((DataRowView)workProcessBindingSource.Current).Row).NameProcess;
                 string prim = ((DSDB.WorkProcessRow)((DataRowView)workProcessBindingSource.Current).Row).TextProcess;
 
                 panelProcessNE.Visible = false;
@@ -771,20 +771,20 @@ namespace RybFermaAdmins
                 panelProcessOxygen.Visible = false;
                 panelProcessStartWork.Visible = false;   
              
-                switch (name)
+                switch (process)
                 {
 
                     case "НАКОПИТЕЛЬНАЯ ЕМКОСТЬ":
-                        controlNE.TextPrim = process + " => " + prim;
-                        controlNE.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlNE.TextPrim = name + " => " + prim;
+                        controlNE.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlNE.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlNE.MaximumSize.Height - 15;
                         panelProcessNE.Visible = true;
                         break;
                     case "НАГРЕВ ВОДЫ":
-                        controlHot.TextPrim = process + " => " + prim;
-                        controlHot.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlHot.TextPrim = name + " => " + prim;
+                        controlHot.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlHot.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlHot.MaximumSize.Height - 15;
@@ -792,8 +792,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "НАГРЕВ ВОДЫ(долив)":
-                        controlHotDoliv.TextPrim = process + " => " + prim;
-                        controlHotDoliv.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlHotDoliv.TextPrim = name + " => " + prim;
+                        controlHotDoliv.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlHotDoliv.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlHotDoliv.MaximumSize.Height - 15;
@@ -801,8 +801,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "ИНКУБАТОР":
-                        controlIncubator.TextPrim = process + " => " + prim;
-                        controlIncubator.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlIncubator.TextPrim = name + " => " + prim;
+                        controlIncubator.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlIncubator.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlIncubator.MaximumSize.Height - 15;
@@ -810,8 +810,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "НЕРЕСТОВЫЙ":
-                        controlSpawning.TextPrim = process + " => " + prim;
-                        controlSpawning.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlSpawning.TextPrim = name + " => " + prim;
+                        controlSpawning.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlSpawning.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlSpawning.MaximumSize.Height - 15;
@@ -819,8 +819,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "ПРЕДПРОДАЖНАЯ ПОДГОТОВКА":
-                        controlPreSale.TextPrim = process + " => " + prim;
-                        controlPreSale.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlPreSale.TextPrim = name + " => " + prim;
+                        controlPreSale.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlPreSale.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlPreSale.MaximumSize.Height - 15;
@@ -828,8 +828,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "СОДЕРЖАНИЯ ПРОИЗВОДИТЕЛЕЙ":
-                        controlContent.TextPrim = process + " => " + prim;
-                        controlContent.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlContent.TextPrim = name + " => " + prim;
+                        controlContent.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlContent.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlContent.MaximumSize.Height - 15;
@@ -837,8 +837,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "ВЫРАЩИВАНИЕ ТОВАРНОЙ РЫБЫ":
-                        controlProduct.TextPrim = process + " => " + prim;
-                        controlProduct.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlProduct.TextPrim = name + " => " + prim;
+                        controlProduct.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlProduct.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlProduct.MaximumSize.Height - 15;
@@ -846,8 +846,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "НАСЫЩЕНИЕ КИСЛОРОДОМ":
-                        controlOxygen.TextPrim = process + " => " + prim;
-                        controlOxygen.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlOxygen.TextPrim = name + " => " + prim;
+                        controlOxygen.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlOxygen.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlOxygen.MaximumSize.Height - 15;
@@ -855,8 +855,8 @@ namespace RybFermaAdmins
 
                         break;
                     case "ПЕРВОНАЧАЛЬНОЕ НАПОЛНЕНИЕ ЕМКОСТЕЙ":
-                        controlStartWork.TextPrim = process + " => " + prim;
-                        controlStartWork.DirFileNameINI = AppDir + @"\Data\" + process + ".ini";
+                        controlStartWork.TextPrim = name + " => " + prim;
+                        controlStartWork.DirFileNameINI = AppDir + @"\Data\" + name + ".ini";
                         controlStartWork.LoadFileIni();
 
                         splitContainer3.SplitterDistance = splitContainer3.Size.Height - controlStartWork.MaximumSize.Height - 15;
@@ -942,21 +942,21 @@ namespace RybFermaAdmins
         }
         private Color setColor(string status)
         {
-            Color fff = SystemColors.Window;
+            Color color = SystemColors.Window;
             switch (status)
             {
                 case "0":
-                    fff = Color.LightGray;
+                    color = Color.LightGray;
                     break;
                 case "1":
-                    fff = Color.LightSkyBlue;
+                    color = Color.LightSkyBlue;
                     break;
                 case "2":
-                    fff = Color.LightCoral;
+                    color = Color.LightCoral;
                     break;
                 default: break;
             }
-            return fff;
+            return color;
         }
 
         private void dataGridViewSetRegisters_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

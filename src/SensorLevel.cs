@@ -13,14 +13,14 @@ namespace RybFermaAdmins
         public ushort LevelProcent { get { return (UInt16)Math.Max(0, Value + Delta); } }
         int delta = 0;
         public int Delta { get { return delta; } set { delta = value; } }
-        ushort uv = 0;
-        public ushort LevelVU { get { return uv; } set { uv = value; } }
-        UInt16 nu = 0;
-        public ushort LevelNormU { get { return nu; } set { nu = value; } }
+        ushort vu = 0;
+        public ushort LevelVU { get { return vu; } set { vu = value; } }
+        UInt16 normU = 0;
+        public ushort LevelNormU { get { return normU; } set { normU = value; } }
         UInt16 su = 0;
         public ushort LevelSU { get { return su; } set { su = value; } }
-        UInt16 mu = 0;
-        public ushort LevelNU { get { return mu; } set { mu = value; } }
+        UInt16 nu = 0;
+        public ushort LevelNU { get { return nu; } set { nu = value; } }
         public void LoadFileIni(string FileIni)
         {
             LoadFileIni(FileIni, "LEVEL");
