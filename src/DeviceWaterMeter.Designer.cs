@@ -127,8 +127,8 @@ namespace RybFermaAdmins
         private System.Windows.Forms.Label l1;
 
         //PROPERT ID
-        private int bo;
-        public int ID { get => bo; set => bo = value; }
+        private int deviceId;
+        public int ID { get => deviceId; set => deviceId = value; }
 
         //PROPERT TextPrim
         public string TextPrim
@@ -138,8 +138,8 @@ namespace RybFermaAdmins
         }
 
         //INFO
-        private string bp;
-        public string DirFileNameINI { get => bp; set => bp = value; }
+        private string dirFileNameIni;
+        public string DirFileNameINI { get => dirFileNameIni; set => dirFileNameIni = value; }
 
         //SHOW
         public void ShowData()
@@ -176,9 +176,9 @@ namespace RybFermaAdmins
     public enum TypeValuesModbus
             : byte
     {
-        USHORT =(byte) 1,
-        LONG =(byte) 2,
-        WORD =(byte) 4
+        USHORT = 1,
+        LONG = 2,
+        WORD = 4
     }
 
 }
