@@ -38,7 +38,7 @@ namespace RybFermaAdmins
                 IniFile fi = new IniFile(DirFileNameINI);
                 if (fi != null)
                 {
-                    data_TimerInterval.Value = Utils.ObjToInt(fi.ReadINI("MAIN", "TimerInterval"));
+                    data_TimerInterval.Value = Utils.ObjToInt(fi.ReadINI("MAIN", "TimerInterval"), 100);
                 }
 
             }

@@ -48,8 +48,8 @@ namespace RybFermaAdmins
                 IniFile iniFile = new IniFile(DirFileNameINI);
                 if (iniFile != null)
                 {
-                    data_MaxTemperature.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "MaxTemperature"));
-                    data_TimerInterval.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "TimerInterval"));
+                    data_MaxTemperature.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "MaxTemperature"), 20);
+                    data_TimerInterval.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "TimerInterval"), 100);
                 }
             }
         }

@@ -48,8 +48,8 @@ namespace RybFermaAdmins
                 IniFile iniFile = new IniFile(DirFileNameINI);
                 if (iniFile != null)
                 {
-                    data_MinTemperature.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "MinTemperature"));
-                    data_TimerInterval.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "TimerInterval"));
+                    data_MinTemperature.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "MinTemperature"), 20);
+                    data_TimerInterval.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "TimerInterval"), 100);
                 }
             }
         }

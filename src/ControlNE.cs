@@ -29,7 +29,7 @@ namespace RybFermaAdmins
                 IniFile MyIni = new IniFile(DirFileNameINI);
                 if (MyIni != null)
                 {
-                    data_TimerInterval.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "TimerInterval"));
+                    data_TimerInterval.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "TimerInterval"), 100);
                 }
             }
         }

@@ -32,9 +32,9 @@ namespace RybFermaAdmins
                 IniFile MyIni = new IniFile(DirFileNameINI);
                 if (MyIni != null)
                 {
-                    data_TimerInterval.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "TimerInterval"));
-                    data_VMAX.Value = Utils.ObjToDecimal(MyIni.ReadINI("MAIN", "VMAX"));
-                    data_VMIN.Value = Utils.ObjToDecimal(MyIni.ReadINI("MAIN", "VMIN"));
+                    data_TimerInterval.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "TimerInterval"), 100);
+                    data_VMAX.Value = Utils.ObjToDecimal(MyIni.ReadINI("MAIN", "VMAX"), 10);
+                    data_VMIN.Value = Utils.ObjToDecimal(MyIni.ReadINI("MAIN", "VMIN"), 3);
                 }
             }
         }

@@ -31,7 +31,7 @@ namespace RybFermaAdmins
                 if (MyIni != null)
                 {
                     //Значения процесса
-                    data_TimerInterval.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "TimerInterval"));
+                    data_TimerInterval.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "TimerInterval"), 100);
                     data_Cycle_TimeAll.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "Cycle_TimeAll"), 50400);
                     data_Cycle_Time.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "Cycle_Time"), 60);
                     data_Cycle_NasosWait.Value = Utils.ObjToInt(MyIni.ReadINI("MAIN", "Cycle_NasosWait"), 0);

@@ -27,7 +27,7 @@ namespace RybFermaAdmins
                 IniFile INI = new IniFile(DirFileNameINI);
                 if (INI != null)
                 {
-                    data_TimerInterval.Value = Utils.ObjToInt(INI.ReadINI("MAIN", "TimerInterval"));
+                    data_TimerInterval.Value = Utils.ObjToInt(INI.ReadINI("MAIN", "TimerInterval"), 100);
                 }
             }
         }

@@ -37,10 +37,10 @@ namespace RybFermaAdmins
                 IniFile ini = new IniFile(this.DirFileNameINI);
                 if (ini != null)
                 {
-                    this.TimerInterval.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "TimerInterval"));
-                    this.MinT_ENP.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "MinT_ENP"));
-                    this.MinT_ENT.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "MinT_ENT"));
-                    this.LenENP.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "LenENP"));
+                    this.TimerInterval.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "TimerInterval"), 100);
+                    this.MinT_ENP.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "MinT_ENP"), 20);
+                    this.MinT_ENT.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "MinT_ENT"), 20);
+                    this.LenENP.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "LenENP"), 650);
                     this.Cycle1_Time.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "Cycle1_Time"), 2160);
                     this.Cycle1_Wait.Value = Utils.ObjToInt(ini.ReadINI("MAIN", "Cycle1_Wait"), 60);
                     this.Cycle1_NasosOn.Value = Utils.ObjToDecimal(ini.ReadINI("MAIN", "Cycle1_NasosOn"), new decimal(60));

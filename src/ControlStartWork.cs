@@ -33,7 +33,7 @@ namespace RybFermaAdmins
                 IniFile iniFile = new IniFile(DirFileNameINI);
                 if (iniFile != null)
                 {
-                    data_TimerInterval.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "TimerInterval"));
+                    data_TimerInterval.Value = Utils.ObjToInt(iniFile.ReadINI("MAIN", "TimerInterval"), 100);
                 }
             }
         }

@@ -78,7 +78,9 @@ namespace RybFermaAdmins.Tests
         {
             Ui.Run(() =>
             {
-                Ui.ClearData(Names.Select(n => n + ".ini").ToArray());
+                Ui.ClearData();
+                foreach (string name in Names)
+                    File.WriteAllText(Ui.DataFile(name + ".ini"), "[MAIN]\r\n"); // a settings file without the keys
                 FormMain main = Ui.OpenMain(true);
                 Ui.Tab(main, 2);
                 DataGridView grid = null;
