@@ -458,6 +458,7 @@ namespace RybFermaAdmins
                             {
                                 dataGridViewSetRegisters.Rows[e.RowIndex].DefaultCellStyle.BackColor = setColor("2");
                             }
+                            else if (!row.SetBits) dataGridViewSetRegisters.Rows[e.RowIndex].DefaultCellStyle.BackColor = setColor("");
                         }
                     }
                 }
@@ -1012,6 +1013,7 @@ namespace RybFermaAdmins
                             {
                                 dataGridViewSetRegisters.Rows[e.RowIndex].DefaultCellStyle.BackColor = setColor("2");
                             }
+                            else if (!row.SetBits) dataGridViewSetRegisters.Rows[e.RowIndex].DefaultCellStyle.BackColor = setColor("");
                         }
                     }
                 }

@@ -70,6 +70,10 @@ namespace RybFermaAdmins.Tests
                 Ui.Set(grid, 0, "GVSR_Sost", false);
                 grid.Refresh();
                 Assert.Equal(Color.LightGray, grid.Rows[0].DefaultCellStyle.BackColor);
+                Ui.Set(grid, 0, "GVSR_Sost", true);
+                Ui.Set(grid, 0, "GVSR_SetBits", false);
+                grid.Refresh();
+                Assert.Equal(SystemColors.Window, grid.Rows[0].DefaultCellStyle.BackColor);
                 main.Close();
             });
         }
